@@ -9,7 +9,7 @@ using QueryRunner = TS3QueryLib.Core.Server.QueryRunner;
 namespace Test {
     class Program {
         static void Main(string[] args) {
-            AsyncTcpDispatcher atd = new AsyncTcpDispatcher("query-host.example", 10011);
+            AsyncTcpDispatcher atd = new AsyncTcpDispatcher(args.Length > 0 ? args[0] : "query-host.example", 10011);
             QueryRunner qr = new QueryRunner(atd);
             atd.NotificationReceived += atd_NotificationReceived;
             atd.SocketError += atd_SocketError;
