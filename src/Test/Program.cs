@@ -4,7 +4,6 @@ using TS3QueryLib.Core;
 using TS3QueryLib.Core.CommandHandling;
 using TS3QueryLib.Core.Communication;
 using TS3QueryLib.Core.Server;
-using QueryRunner = TS3QueryLib.Core.Server.QueryRunner;
 
 namespace Test {
     class Program {
